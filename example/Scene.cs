@@ -15,6 +15,7 @@ public class Scene {
 	public string Frame (string line) {
 		var words = (line + " ").Split (' ');
 		Time.timeSinceLevelLoad += Time.deltaTime = float.Parse (words[0]);
+		Time.time += Time.deltaTime;
 		Input.keyDown = words[1] == "click" ? KeyCode.Mouse0 : null;
 		if (words[1] == "see") {
 			obstacle.SendMessage ("OnBecameVisible");

@@ -10,7 +10,7 @@ public class BrokenObjectsPowerUps : MonoBehaviour {
 	{
         // lastTime is static and starts at 0, so instances share one minute-long gap, including
         // the first minute.
-        if ((Time.timeSinceLevelLoad - lastTime) > 60f)
+        if ((Time.time - lastTime) > 60f)
         {
             int itemIndex = UnityEngine.Random.Range(0, powerUps.Length);
             powerUps[itemIndex].SetActive(true);
@@ -18,7 +18,7 @@ public class BrokenObjectsPowerUps : MonoBehaviour {
             powerUps[itemIndex].transform.parent = null;
             PlayerPrefs.SetInt("brokenCount", PlayerPrefs.GetInt("brokenCount", 0) + 1);
 
-            lastTime = Time.timeSinceLevelLoad;
+            lastTime = Time.time;
         }
 	}
 }

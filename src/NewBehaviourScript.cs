@@ -3,7 +3,7 @@ using UnityEngine;
 public class NewBehaviourScript : MonoBehaviour {
 
 	private bool isdd;
-	bool isMove = true;
+	bool isMove;
 	// Use this for initialization
 	void Start () {
 	
@@ -13,14 +13,12 @@ public class NewBehaviourScript : MonoBehaviour {
 	void Update () {
 		if (Input.GetKeyDown (KeyCode.Mouse0)) {
 			isMove = !isMove;
-			// The first click latches motion on and nothing clears it, so the object keeps moving
-			// whatever isMove holds.
 			isdd = true;
 		}
 		if (isMove && isdd) {
 			transform.Translate (new Vector3 (1 * Time.deltaTime, 0, 0));
 		} else if (!isMove && isdd) {
-			transform.Translate (new Vector3 (1 * Time.deltaTime, 0, 0));
+			transform.Translate (new Vector3 (0, 0, 0));
 		}
 	
 	}

@@ -28,7 +28,7 @@ public class MonoBehaviour {
 }
 
 public static class Time {
-	public static float deltaTime, timeSinceLevelLoad;
+	public static float deltaTime, time, timeSinceLevelLoad;
 }
 
 public enum KeyCode { Mouse0 }

@@ -8,7 +8,8 @@ public class SceneTests {
 		scene.Frame ("1");
 		scene.Frame ("1 click");
 		scene.Frame ("1 click");
-		Assert.Equal (2, scene.mover.transform.position.x);
+		scene.Frame ("1");
+		Assert.Equal (1, scene.mover.transform.position.x);
 	}
 
 	[Fact]
@@ -22,6 +23,7 @@ public class SceneTests {
 
 	[Fact]
 	public void BrokenObjectGivesOnePowerUpAMinute () {
+		Time.time = 0;
 		var scene = new Scene ();
 		scene.Frame ("60 break");
 		Assert.DoesNotContain (scene.powerUps, p => p.activeSelf);
@@ -29,5 +31,7 @@ public class SceneTests {
 		Assert.Null (Assert.Single (scene.powerUps, p => p.activeSelf).transform.parent);
 		scene.Frame ("60 break");
 		Assert.Equal (1, PlayerPrefs.GetInt ("brokenCount", 0));
+		new Scene ().Frame ("1 break");
+		Assert.Equal (2, PlayerPrefs.GetInt ("brokenCount", 0));
 	}
 }
