@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class NewBehaviourScript : MonoBehaviour {
 
-	private bool isdd;
+	private bool clicked;
 	bool isMove;
 	// Use this for initialization
 	void Start () {
@@ -13,11 +13,11 @@ public class NewBehaviourScript : MonoBehaviour {
 	void Update () {
 		if (Input.GetKeyDown (KeyCode.Mouse0)) {
 			isMove = !isMove;
-			isdd = true;
+			clicked = true;
 		}
-		if (isMove && isdd) {
+		if (isMove && clicked) {
 			transform.Translate (new Vector3 (1 * Time.deltaTime, 0, 0));
-		} else if (!isMove && isdd) {
+		} else if (!isMove && clicked) {
 			transform.Translate (new Vector3 (0, 0, 0));
 		}
 	
